@@ -10,10 +10,7 @@ namespace PMS.Model.UIModels
     {
 		public int ID { get; set; }
 		public int PropertyId { get; set; }
-		/// <summary>
-		/// Declared int although the name suggests text, so it cannot hold a name string.
-		/// </summary>
-		public int PropertyName { get; set; }
+		public string PropertyName { get; set; }
 		public int LevelId { get; set; }
 		public string LevelName{ get; set; }
 		public string Name { get; set; }
@@ -27,7 +24,7 @@ namespace PMS.Model.UIModels
 		public DateTime ContractFrom { get; set; }
 		public DateTime ContractTo { get; set; }
 		public int PICID { get; set; }
-		public int PICName { get; set; }
+		public string PICName { get; set; }
 		public string Secretary { get; set; }
 		public string Remark { get; set; }
 		public int StatusId { get; set; }
